@@ -46,14 +46,14 @@ public class EnableSkidScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		if(grounded == false){
+		if(grounded == true){
 			FRWheelTrail.SetActive(true);
 			FLWheelTrail.SetActive(true);
 			BRWheelTrail.SetActive(true);
 			BLWheelTrail.SetActive(true);
 		}
 		
-		if(grounded == true){
+		if(grounded == false){
 			FRWheelTrail.SetActive(false);
 			FLWheelTrail.SetActive(false);
 			BRWheelTrail.SetActive(false);

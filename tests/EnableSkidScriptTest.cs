@@ -9,6 +9,6 @@ public class EnableSkidScriptTest {
 		StringWriter output = new StringWriter();
 		Console.SetOut(output);
 		Program.Main(new[]{ "+Terrain", "-Road", "-Terrain", "+Road" });
-		Assert.Equal("+Terrain: off off off off\n-Road: off off off off\n-Terrain: on on on on\n+Road: on on on on\n", output.ToString());
+		Assert.Equal("+Terrain: on on on on\n-Road: on on on on\n-Terrain: off off off off\n+Road: off off off off\n", output.ToString());
 	}
 }
