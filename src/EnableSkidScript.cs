@@ -31,14 +31,14 @@ public class EnableSkidScript : MonoBehaviour {
 	/// <summary>
 	/// Only contacts tagged "Terrain" change the flag; other collisions leave it unchanged.
 	/// </summary>
-	void OnCollisionEnter(Collision terrain){
-		if(terrain.gameObject.tag == "Terrain"){
+	void OnCollisionEnter(Collision collision){
+		if(collision.gameObject.tag == "Terrain"){
 			grounded = true;
 		}
 	}
 
-	void OnCollisionExit(Collision terrain){
-		if(terrain.gameObject.tag == "Terrain"){
+	void OnCollisionExit(Collision collision){
+		if(collision.gameObject.tag == "Terrain"){
 			grounded = false;
 		}
 	}
